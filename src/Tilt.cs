@@ -22,8 +22,8 @@ public class Tilt : MonoBehaviour
 			vector.Normalize();
 		}
 		vector *= Time.deltaTime;
-		Tilt.x = (int)vector.x;
-		Tilt.y = (int)vector.y;
+		Tilt.x = vector.x;
+		Tilt.y = vector.y;
 		// Speed stays 0 until CanGo first runs, so the first target is just the 15-degree pitch.
 		Quaternion to = Quaternion.Euler(vector.x * (float)this.speed + 15f, vector.y * (float)this.speed, 0f);
 		base.transform.rotation = Quaternion.Slerp(base.transform.rotation, to, Time.deltaTime * this.smooth);
@@ -48,8 +48,8 @@ public class Tilt : MonoBehaviour
 	public bool menu;
 
 	[NonSerialized]
-	public static int x;
+	public static float x;
 
 	[NonSerialized]
-	public static int y;
+	public static float y;
 }

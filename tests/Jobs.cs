@@ -26,6 +26,7 @@ public class Jobs
 		Input.acceleration = new Vector3(3f, 0f, 0f);
 		tilt.FixedUpdate();
 		Assert.Equal("(0.6, 0.0, 0.0)", tilt.transform.rotation.ToString());
+		Assert.Equal(0.02f, Tilt.x);
 		for (int i = 0; i < 1000; i++)
 			tilt.FixedUpdate();
 		Assert.Equal("(65.0, 0.0, 0.0)", tilt.transform.rotation.ToString());
