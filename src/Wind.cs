@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 [Serializable]
@@ -12,7 +11,7 @@ public class Wind : MonoBehaviour
 	public virtual void Update()
 	{
 		// The label shows "Wind" immediately followed by TestToS, with no separator.
-		this.guiText.text = RuntimeServices.op_Addition("Wind", fireeee.TestToS.ToString());
+		this.guiText.text = "Wind" + fireeee.TestToS;
 	}
 
 	public virtual void Main()
