@@ -37,14 +37,13 @@ public class ManAn: MonoBehaviour
 	/// Runs each frame, so the clip follows fireeee.FireOk as soon as it changes.
 	/// </summary>
 	public void Update() {
-		bool NF = true;
 		if(fireeee.FireOk == false)
 		{
 			animation.CrossFade("idle", IdleBlendTime);
 			animation["idle"].speed = IdleAnimSpeed;
 		}
 		// Shot keeps looping while fireeee.FireOk stays true, since Start set every clip to loop.
-		if (fireeee.FireOk == NF)
+		if (fireeee.FireOk)
 		{
 			animation.CrossFade("Shot", ShotBlendSpeed);
 			animation["Shot"].speed = ShotAnimSpeed;
