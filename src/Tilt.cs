@@ -16,8 +16,7 @@ public class Tilt : MonoBehaviour
 		vector.x = Input.acceleration.x;
 		vector.y = -Input.acceleration.y;
 		// Only over-length input is normalized, so the tilt vector is capped at unit length.
-		bool flag = vector.sqrMagnitude > 1f;
-		if (flag)
+		if (vector.sqrMagnitude > 1f)
 		{
 			vector.Normalize();
 		}
